@@ -1,0 +1,15 @@
+class FaktoriálRekurzivně {
+  /// <summary>
+  /// Recursion depth equals n, so negative input never reaches zero.
+  /// </summary>
+  public static int f( int n ) {
+    if (n == 0) return 1;
+    else return n * f(n-1);
+  }
+
+  public static void Main() {
+    System.Console.Write("Zadej malé neázporné celé číslo: ");
+    int a = VV.InInt();
+    System.Console.WriteLine("Jeho faktoriál je " + f(a));
+  }
+}

@@ -1,0 +1,11 @@
+using System;
+
+class Test
+{
+    public static void Main()
+    {
+        string slovo = Vstup.VV.VraťDalšíSlovo();
+        // A null word would print as just an empty line.
+        Console.WriteLine(slovo);
+    }
+}
