@@ -53,7 +53,7 @@ public struct Complex
     {
         // Divides by |b|² using the conjugate: (1+2i)/(1+1i) gives (3/2, 1/2). A zero divisor
         // gives NaN or infinite parts, not an exception.
-        var bA = b.Abs * b.Abs;return new Complex((a.Real * b.Real + a.Imaginary * b.Imaginary)/bA, (a.Imaginary * b.Real - a.re * b.Imaginary)/bA);
+        var bA = b.Real * b.Real + b.Imaginary * b.Imaginary;return new Complex((a.Real * b.Real + a.Imaginary * b.Imaginary)/bA, (a.Imaginary * b.Real - a.re * b.Imaginary)/bA);
     }
     public static implicit operator Complex(double x) => new Complex(x,0);
     /// <summary>

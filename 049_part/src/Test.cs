@@ -4,7 +4,7 @@ class Test
 {
     public static void Main()
     {
-        string slovo = Vstup.VV.VraťDalšíSlovo();
+        string slovo = VV.VraťDalšíSlovo();
         // A null word would print as just an empty line.
         Console.WriteLine(slovo);
     }

@@ -22,7 +22,7 @@ public class VV
       index++;
   }
 
-  private static string VraťDalšíSlovo()
+  public static string VraťDalšíSlovo()
   {
     if (řádek == null)
       ČtiŘádek();
@@ -54,6 +54,10 @@ public class VV
   public static int ČtiInt() => Convert.ToInt32(VraťDalšíSlovo());
 
   public static double ČtiDouble() => Convert.ToDouble(VraťDalšíSlovo());
+
+  public static int InInt() => ČtiInt();
+
+  public static double InDouble() => ČtiDouble();
 
   /// <summary>
   /// Returns false at end of input; badly formatted numbers still throw.
