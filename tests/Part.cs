@@ -22,17 +22,31 @@ static class Part
         NewStart(assembly);
         MethodInfo entry = main == null ? assembly.EntryPoint
             : assembly.GetType(main).GetMethod("Main", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
+        return Capture(() =>
+        {
+            try
+            {
+                entry.Invoke(null, entry.GetParameters().Length == 0 ? null : new object[] { args ?? new string[0] });
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }, input, output);
+    }
+
+    /// <summary>
+    /// Runs the code with the input given on the console and returns what it printed.
+    /// </summary>
+    public static string Capture(Action code, string input = "", TextWriter output = null)
+    {
         TextWriter stdout = Console.Out;
         output ??= new StringWriter();
         Console.SetIn(new StringReader(input));
         Console.SetOut(output);
         try
         {
-            entry.Invoke(null, entry.GetParameters().Length == 0 ? null : new object[] { args ?? new string[0] });
-        }
-        catch (TargetInvocationException e)
-        {
-            throw e.InnerException;
+            code();
         }
         finally
         {

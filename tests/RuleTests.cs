@@ -57,15 +57,17 @@ public class RuleTests
     public void VVSlovaČíslaZbytekŘádkuAKonec()
     {
         Part.NewStart(typeof(p049::VV).Assembly);
-        Console.SetIn(new StringReader("  slovo 12\n\n 2.5 zbytek řádku\n"));
-        double d = 0;
-        Assert.Equal("slovo", p049::VV.VraťDalšíSlovo());
-        Assert.Equal(12, p049::VV.InInt());
-        Assert.True(p049::VV.Čti(ref d));
-        Assert.Equal(2.5, d);
-        Assert.Equal(" zbytek řádku", p049::VV.ČtiString());
-        Assert.False(p049::VV.Čti(ref d));
-        Assert.Throws<p049::EOFException>(() => p049::VV.ČtiInt());
+        Part.Capture(() =>
+        {
+            double d = 0;
+            Assert.Equal("slovo", p049::VV.VraťDalšíSlovo());
+            Assert.Equal(12, p049::VV.InInt());
+            Assert.True(p049::VV.Čti(ref d));
+            Assert.Equal(2.5, d);
+            Assert.Equal(" zbytek řádku", p049::VV.ČtiString());
+            Assert.False(p049::VV.Čti(ref d));
+            Assert.Throws<p049::EOFException>(() => p049::VV.ČtiInt());
+        }, "  slovo 12\n\n 2.5 zbytek řádku\n");
     }
 
     [Theory]
@@ -138,18 +140,8 @@ public class RuleTests
     public void NajdiVšechnaŘešeníNajde92()
     {
         var řešitel = new p040::Řešitel(8);
-        var output = new StringWriter();
-        TextWriter stdout = Console.Out;
-        Console.SetOut(output);
-        try
-        {
-            řešitel.NajdiVšechnaŘešení();
-        }
-        finally
-        {
-            Console.SetOut(stdout);
-        }
+        string output = Part.Capture(řešitel.NajdiVšechnaŘešení);
         Assert.Equal(92, řešitel.PočetŘešení);
-        Assert.Equal(92, new System.Collections.Generic.HashSet<string>(output.ToString().Split('\n', StringSplitOptions.RemoveEmptyEntries)).Count);
+        Assert.Equal(92, new System.Collections.Generic.HashSet<string>(output.Split('\n', StringSplitOptions.RemoveEmptyEntries)).Count);
     }
 }
