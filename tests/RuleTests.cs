@@ -1,5 +1,6 @@
 extern alias p039;
 extern alias p040;
+extern alias p044;
 extern alias p049;
 
 using System;
@@ -39,6 +40,8 @@ public class RuleTests
     {
         Assert.Equal("Nedovolená hodnota parametru", Assert.Throws<Exception>(() => Part.Run("011_part", "-1\n", main: "Program")).Message);
         Assert.Throws<OverflowException>(() => Part.Run("011_part", "13\n", main: "Program"));
+        Assert.Equal("Nedovolená hodnota parametru", Assert.Throws<Exception>(() => Part.Run("011_part", "-1\n", main: "FaktoriálRekurzivně")).Message);
+        Assert.Throws<OverflowException>(() => Part.Run("001_part", "34\n"));
     }
 
     [Theory]
@@ -115,6 +118,21 @@ public class RuleTests
         Assert.Equal(2, bod[2]);
         Assert.Equal("Chyba v indexování Bodu", Assert.Throws<IndexOutOfRangeException>(() => bod[0]).Message);
         Assert.Throws<IndexOutOfRangeException>(() => bod[3] = 5);
+    }
+
+    [Fact]
+    public void KlonKružniceMáVlastníStředANakreslenáSePřebarví()
+    {
+        var k = new p044::Kružnice(8, 9, 10, p044::barvy.zelená);
+        var k2 = (p044::Kružnice)k.Clone();
+        k.Střed.X = 1;
+        Assert.Equal(8, k2.Střed.X);
+        string output = Part.Capture(() =>
+        {
+            k2.Nakresli();
+            k2.Barva = p044::barvy.červená;
+        });
+        Assert.EndsWith("Kreslím Kružnici, barva červená, poloměr 10, střed: \nKreslim Bod, barva zelená, (8, 9)\n", output);
     }
 
     [Fact]

@@ -9,7 +9,8 @@ internal class Výpočet
         {
             int vysledek = 1;
 
-            while (cislo > 1) vysledek *= cislo--;
+            // checked: from 13 on the product would wrap, and from 34 on wrap to 0.
+            while (cislo > 1) vysledek = checked(vysledek * cislo--);
 
             return vysledek;
         }

@@ -23,11 +23,15 @@ class TextovýSoubor {
         StreamReader čtenář = new StreamReader(souborDat);
         string řádek = čtenář.ReadLine();
 
-        while (řádek != null) {
-            // Parse throws on any line that is not a whole number.
-            int i = Int32.Parse(řádek);
-            Console.WriteLine(i);
-            řádek = čtenář.ReadLine();
+        try {
+            while (řádek != null) {
+                // Parse throws on any line that is not a whole number.
+                int i = Int32.Parse(řádek);
+                Console.WriteLine(i);
+                řádek = čtenář.ReadLine();
+            }
+        } finally {
+            čtenář.Close();
         }
     }
 

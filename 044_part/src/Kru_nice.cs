@@ -5,19 +5,19 @@ public class Kružnice : GrafickýObjekt
     protected Bod střed;
     protected int r;
     /// <summary>
-    /// Only the radius is copied by value. The centre Bod object stays shared, so moving the centre
-    /// of either circle moves both.
+    /// The centre is cloned too, so moving the centre of either circle never moves the other's.
     /// </summary>
     public override object Clone()
     {
         Kružnice k = (Kružnice)base.Clone();
-        k.Střed = this.Střed;
+        k.Střed = (Bod)this.Střed.Clone();
         return k;
     }
     public int R { get => r; set => r = value; }
     public Bod Střed { get => střed; set => střed = value; }
     public override void Nakresli()
     {
+        nakreslen = true;
         Console.WriteLine("Kreslím Kružnici, barva " + this.Barva + ", poloměr " + this.R + ", střed: ");
         this.Střed.Nakresli();
     }

@@ -12,7 +12,7 @@ class Program
         u2.Nakresli();
         
         Kružnice k2 = (Kružnice)k.Clone();
-        // Radius 88 applies to k2 only; k still prints 10, with the same centre.
+        // Radius 88 applies to k2 only; k still prints 10. Each has its own centre at (8, 9).
         k2.R = 88;
         k2.Nakresli();
         k.Nakresli();

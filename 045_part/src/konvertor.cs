@@ -23,8 +23,9 @@ public class Konvertor {
             }
             
             // Místo iterace od stolejc použijeme postupné dělení
+            // -int.MinValue stays negative, and so do its remainders: Abs gives their digits.
             for (; co != 0; co /=  základ)
-                vysl.Append(ČÍSLICE[co % základ]);
+                vysl.Append(ČÍSLICE[System.Math.Abs(co % základ)]);
             
             // Postupné dělení začíná od nejnižších stupňů, proto čísla reverzujeme:
             if (zaporne) vysl.Append("-");

@@ -210,8 +210,11 @@ public class Obrázek {
         FileStream f = File.Open(soubor, FileMode.Open);
         BinaryFormatter bf = new BinaryFormatter();
         bf.Binder = new PovolenéTypy();
-        this.obr = (ArrayList)bf.Deserialize(f);
-        f.Close();
+        try {
+            this.obr = (ArrayList)bf.Deserialize(f);
+        } finally {
+            f.Close();
+        }
     }
 }
 
