@@ -7,8 +7,8 @@ class Pokus
 	{
 		// FileMode.Create truncates any existing data.dta, so each run writes exactly ten 4-byte
 		// Int32 values, 40 bytes.
-		FileStream vstup = new FileStream("data.dta", FileMode.Create);
-		BinaryWriter zapisovač = new BinaryWriter(vstup);
+		FileStream výstup = new FileStream("data.dta", FileMode.Create);
+		BinaryWriter zapisovač = new BinaryWriter(výstup);
 		for ( int čítač = 0; čítač < 10; čítač++ )
 			zapisovač.Write(čítač);
 		zapisovač.Close();
@@ -16,9 +16,9 @@ class Pokus
 
 	static public void PřečtiAVypiš()
 	{
-		FileStream výstup = new FileStream("data.dta", FileMode.Open);
+		FileStream vstup = new FileStream("data.dta", FileMode.Open);
 
-		BinaryReader čtečka = new BinaryReader(výstup);
+		BinaryReader čtečka = new BinaryReader(vstup);
 		try
 		{
 			// The loop has no count check: it ends only when ReadInt32 hits end of stream and
